@@ -1,0 +1,18 @@
+using System;
+using EvnoLia.RealTimeSupport.Rest.Projections;
+using EvnoLia.RealTimeSupport.Rest.ResponseModels;
+using System.Runtime.CompilerServices;
+
+namespace EvnoLia.RealTimeSupport.Rest.ResponseModels
+{
+    /// <summary>
+    /// Outcome of an unship; Success or Error is filled depending on the result.
+    /// </summary>
+    public  class UnshipResult
+    {
+        public Guid CorrelationId { get;set; }
+        public int OrderId { get;set; }
+        public UnshipSuccess Success { get;set; }
+        public Error Error { get; set; }
+    }
+}
