@@ -14,6 +14,8 @@ namespace System.Runtime.CompilerServices
 #endif
     sealed partial class RefSafetyRulesAttribute : Attribute
     {
+        public readonly int Version;
+
         public RefSafetyRulesAttribute(int version) => this.Version = version;
     }
 
