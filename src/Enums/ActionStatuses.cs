@@ -1,0 +1,12 @@
+namespace EvnoLia.RealTimeSupport.Enums
+{
+    /// <summary>
+    /// The state an installation reports for an action.
+    /// </summary>
+    public enum ActionStatuses
+    {
+        Pending,
+        Succeeded,
+        Failed
+    }
+}

@@ -1,0 +1,11 @@
+namespace EvnoLia.RealTimeSupport.Enums
+{
+    /// <summary>
+    /// The kind of an announcement.
+    /// </summary>
+    public enum AnnouncementType
+    {
+        Information,
+        Maintenance
+    }
+}

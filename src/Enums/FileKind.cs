@@ -1,0 +1,12 @@
+namespace EvnoLia.RealTimeSupport.Enums
+{
+    /// <summary>
+    /// The kind of a collected file.
+    /// </summary>
+    public enum FileKind
+    {
+        Log,
+        Settings,
+        Other
+    }
+}
