@@ -1,7 +1,5 @@
 using System;
 using EvnoLia.RealTimeSupport.Rest.Projections;
-using EvnoLia.RealTimeSupport.Rest.ResponseModels;
-using System.Runtime.CompilerServices;
 
 namespace EvnoLia.RealTimeSupport.Rest.ResponseModels
 {

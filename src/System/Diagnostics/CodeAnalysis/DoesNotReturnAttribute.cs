@@ -1,7 +1,5 @@
 namespace System.Diagnostics.CodeAnalysis;
 
-using System.Diagnostics.CodeAnalysis;
-
 /// <summary>
 /// Local declaration so nullable flow analysis works on .NET Framework 4.8.
 /// </summary>

@@ -1,7 +1,5 @@
 namespace System.Diagnostics.CodeAnalysis;
 
-using System.Diagnostics.CodeAnalysis;
-
 /// <summary>
 /// Needed for required members on .NET Framework 4.8; marks constructors that set all required
 /// members.
