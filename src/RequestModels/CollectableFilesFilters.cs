@@ -1,7 +1,6 @@
 using EvnoLia.RealTimeSupport.Enums;
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 
 namespace EvnoLia.RealTimeSupport.Rest.RequestModels
 {
@@ -13,27 +12,8 @@ namespace EvnoLia.RealTimeSupport.Rest.RequestModels
     {
         public IEnumerable<int> OrderIds { get; set; }
 
-        /// <summary>
-        /// The backing field is hidden from the debugger, so only the StartDate property shows when
-        /// the object is inspected.
-        /// </summary>
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTimeOffset? startDate = null;
-
-        public DateTimeOffset? StartDate
-        {
-            get => startDate;
-            set => startDate = value;
-        }
-
-        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private DateTimeOffset? endDate = null;
-
-        public DateTimeOffset? EndDate
-        {
-            get => endDate;
-            set => endDate = value;
-        }
+        public DateTimeOffset? StartDate { get; set; }
+        public DateTimeOffset? EndDate { get; set; }
 
         public IEnumerable<CollectableFilesTypes> WellKnownFiles { get; set; }
         public bool SearchFileContentsForOrderIds { get; set; }
