@@ -8,7 +8,7 @@ namespace EvnoLia.RealTimeSupport.Rest.ResultModels
     /// Defaults to false, so a result built without the factory reads as a failure.
     /// </summary>
     public bool IsSuccessful { get; set; }
-    public string? Message { get; set; } = default;
+    public string? Message { get; set; }
     /// <summary>
     /// Error(Exception) puts the stack trace here, so it reaches whoever receives the result.
     /// </summary>
@@ -71,6 +71,6 @@ namespace EvnoLia.RealTimeSupport.Rest.ResultModels
 
   public class RestResult<T> : RestResult
   {
-    public T? Data { get; set; } = default;
+    public T? Data { get; set; }
   }
 }
